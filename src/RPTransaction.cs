@@ -6,8 +6,6 @@ using Ice.Lib;
 using Ice.Lib.Searches;
 using Ice.Lib.Framework;
 using Ice.Lib.ExtendedProps;
-using Ice.Lib.Customization;
-using Ice.Lib.Data;
 using Ice.Common;
 using Infragistics.Win.UltraWinToolbars;
 

@@ -6,7 +6,6 @@ namespace Erp.UI.App.PkgControlResourcePrinterEntry
     using Ice.Lib.Framework;
     using Ice.Lib.Searches;
     using Ice.Lib.ExtendedProps;
-    using Ice.Lib.Customization;
     using Ice.Core;
     using Ice.Lib;
     using Erp.BO;

@@ -4,17 +4,13 @@ namespace Erp.UI.App.PkgControlResourcePrinterEntry
     using System.Drawing;
     using System.Windows.Forms;
     using Ice.Lib.Framework;
-    using Ice.Lib.Customization;
     using Ice.Lib.ExtendedProps;
-    using Ice.Lib.ExtendedPropsRuntime;
     using Ice.Lib.Searches;
     using Ice.Core;
-    using Ice.UI.FormFunctions;
     using Ice.BO;
     using Ice.Adapters;
     using Ice;
     using Ice.Adapters;
-    using Ice.Proxy.BO;
     using Ice.BO;
 
         public class ResourceListPanel : EpiBasePanel

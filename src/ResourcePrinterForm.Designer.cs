@@ -10,10 +10,6 @@ using Ice.Lib;
 using System.ComponentModel;
 using System.Collections.Generic;
 using Erp.Adapters;
-using Erp.Contracts;
-using Erp.Adapters.PkgControlResourcePrinter;
-using Ice.Tablesets;
-using Erp.Tablesets;
 
 
 namespace Erp.UI.App.PkgControlResourcePrinterEntry
