@@ -13,7 +13,8 @@ using Ice.Lib.Searches;
 namespace Erp.Adapters
 {
     /// <summary>
-    /// Resources and their printers for the session's company and plant.
+    /// Resources and their printers for the session's company and plant. Each call reads the
+    /// store again, so the changes of other clients are seen.
     /// </summary>
     public class PkgControlResourcePrinterAdapter : EpiBaseAdapter
     {
@@ -53,6 +54,7 @@ namespace Erp.Adapters
 
         public bool GetByID(string id)
         {
+            this.BOConnect();
             DataRow resource = this.store.FindResource(this.Session.CompanyID, id);
             if (resource == null)
                 throw new RecordNotFoundException("Resource '" + id + "' was not found.");
@@ -62,6 +64,7 @@ namespace Erp.Adapters
 
         public void GetRows(SearchOptions o, out bool morePages)
         {
+            this.BOConnect();
             foreach (DataRow resource in this.store.ResourcesOf(this.Session.CompanyID))
                 this.Load(resource);
             morePages = false;
@@ -72,6 +75,7 @@ namespace Erp.Adapters
         /// </summary>
         public override DataSet InvokeSearch(SearchOptions o)
         {
+            this.BOConnect();
             this.ClearList();
             foreach (DataRow resource in this.store.ResourcesOf(this.Session.CompanyID))
                 this.list.Resource.ImportRow(resource);
@@ -132,6 +136,7 @@ namespace Erp.Adapters
                 .ToList();
             if (rows.Count == 0)
                 return true;
+            this.BOConnect();
             foreach (DataRow row in rows)
                 this.Validate(row, rows);
             DataTable stored = this.store.Assignments;
@@ -163,6 +168,7 @@ namespace Erp.Adapters
         {
             if (dr.Table != this.Printers)
                 throw new BusinessObjectException("Only printer assignments can be deleted here.");
+            this.BOConnect();
             DataRow stored = this.store.Assignments.Rows.Find(dr["SysRowID"]);
             if (stored != null)
                 this.store.Write(() => stored.Delete());

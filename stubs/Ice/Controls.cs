@@ -1,5 +1,6 @@
 // Stand-in for the client framework's bound controls (Ice.Lib.Framework): plain Windows Forms controls that show and edit a view's current row.
 using System;
+using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;
 using System.Drawing;
@@ -18,7 +19,7 @@ namespace Ice.Lib.Framework
 
     public class EpiLabel : Label
     {
-        public Appearance Appearance { get; set; }
+        public Infragistics.Win.Appearance Appearance { get; set; }
         public string EpiGuid { get; set; }
     }
 
@@ -46,7 +47,7 @@ namespace Ice.Lib.Framework
 
     public class EpiTextBox : TextBox, ISupportInitialize
     {
-        public Appearance Appearance { get; set; }
+        public Infragistics.Win.Appearance Appearance { get; set; }
         public string DBColumn { get; set; }
         public string EpiBinding { get; set; }
         public string EpiGuid { get; set; }
@@ -155,7 +156,11 @@ namespace Ice.Lib.Framework
     {
         public static void BindAll(Control parent, EpiTransaction trans)
         {
-            foreach (Control control in parent.Controls)
+            var strip = parent as ToolStrip;
+            IEnumerable<Control> children = parent.Controls.Cast<Control>();
+            if (strip != null)
+                children = children.Union(strip.Items.OfType<ToolStripControlHost>().Select(host => host.Control));
+            foreach (Control control in children.ToList())
             {
                 Bind(control, trans);
                 BindAll(control, trans);
@@ -302,7 +307,7 @@ namespace Ice.Lib.Framework
             };
             grid.CurrentCellChanged += (s, e) =>
             {
-                if (grid.CurrentRow != null && grid.CurrentRow.Index != view.Row && grid.CurrentRow.Index < view.dataView.Count)
+                if (grid.ContainsFocus && grid.CurrentRow != null && grid.CurrentRow.Index != view.Row && grid.CurrentRow.Index < view.dataView.Count)
                     view.Notify(new EpiNotifyArgs(grid, grid.CurrentRow.Index, EpiTransaction.NotifyType.Initialize));
             };
             grid.CellBeginEdit += (s, e) =>

@@ -81,7 +81,17 @@ namespace Ice.Lib.Framework
                 && r[parentColumn].ToString() == parentRow[parentColumn].ToString());
         }
 
+        /// <summary>
+        /// Shows the row the arguments name; the view notified becomes the one in use, its children follow.
+        /// </summary>
         public void Notify(EpiNotifyArgs args)
+        {
+            if (Transaction != null)
+                Transaction.LastView = this;
+            NotifyRow(args);
+        }
+
+        private void NotifyRow(EpiNotifyArgs args)
         {
             int count = dataView.Table != null ? dataView.Count : 0;
             Row = args.Row < 0 || count == 0 ? -1 : Math.Min(args.Row, count - 1);
@@ -91,7 +101,7 @@ namespace Ice.Lib.Framework
             foreach (EpiDataView child in children)
             {
                 int row = child.ApplyParentFilter() ? 0 : Math.Max(child.Row, 0);
-                child.Notify(new EpiNotifyArgs(args.Sender, row, EpiTransaction.NotifyType.Initialize));
+                child.NotifyRow(new EpiNotifyArgs(args.Sender, row, EpiTransaction.NotifyType.Initialize));
             }
             EpiDataChanged();
             if (Transaction != null)

@@ -165,6 +165,11 @@ namespace Ice.Lib.Framework
             trans.Load();
         }
 
+        public EpiTransaction Transaction
+        {
+            get { return trans; }
+        }
+
         public string EpiGuid { get; set; }
         public bool AutoToggleDeleteButton { get; set; }
         public string SearchName { get; set; }
@@ -193,7 +198,7 @@ namespace Ice.Lib.Framework
         /// </summary>
         public void OnToolClick(string key)
         {
-            Validate();
+            ValidateChildren();
             switch (key)
             {
                 case "NewTool":

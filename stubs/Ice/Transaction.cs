@@ -126,7 +126,7 @@ namespace Ice.Lib.Framework
         public Session CoreSession { get; private set; }
         public EpiBaseAdapter PrimaryAdapter { get; set; }
         public EpiDataView MainDataView { get; set; }
-        public EpiDataView LastView { get; private set; }
+        public EpiDataView LastView { get; internal set; }
         public string KeyFieldName { get; set; }
         public bool ViewChangeAsRowChange { get; set; }
         public DataSet SearchResult { get; set; }
