@@ -28,7 +28,10 @@ namespace Ice.Lib.Framework
             { "retrievingData", "Retrieving data..." },
             { "Printers", "Printers" },
             { "Resource", "Resource" },
-            { "EventDeregError", "Events could not be released: " }
+            { "EventDeregError", "Events could not be released: " },
+            { "PrimarySearchTool", "&Search..." },
+            { "RefreshTool", "&Refresh" },
+            { "ClearTool", "&Clear" }
         };
 
         public static string GetString(string key)
@@ -181,14 +184,15 @@ namespace Ice.Lib.Framework
         protected void SetupToolbarImages(UltraToolbarsManager manager)
         {
             toolbarsManager = manager;
-            foreach (string key in new[] { "RefreshTool", "ClearTool" })
+            foreach (string key in new[] { "PrimarySearchTool", "RefreshTool", "ClearTool" })
             {
-                if (manager.Tools.Exists(key))
-                    continue;
-                var tool = new ButtonTool(key);
-                tool.SharedPropsInternal.Caption = key.Replace("Tool", string.Empty);
-                manager.Tools.Add(tool);
-                manager.Toolbars["Standard Tools"].Tools.AddTool(key);
+                if (!manager.Tools.Exists(key))
+                {
+                    manager.Tools.Add(new ButtonTool(key));
+                    manager.Toolbars["Standard Tools"].Tools.AddTool(key);
+                }
+                if (string.IsNullOrEmpty(manager.Tools[key].SharedProps.Caption))
+                    manager.Tools[key].SharedProps.Caption = EpiString.GetString(key);
             }
             manager.ToolClick += (s, e) => OnToolClick(e.Tool.Key);
         }

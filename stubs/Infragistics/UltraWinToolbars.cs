@@ -507,11 +507,10 @@ namespace Infragistics.Win.UltraWinToolbars
             foreach (ToolStrip strip in strips)
             {
                 container.Controls.Remove(strip);
-                strip.Dispose();
             }
             strips.Clear();
             rendered.Clear();
-            foreach (IGrouping<int, UltraToolbar> row in Toolbars.OrderBy(t => t.DockedRow).ThenBy(t => t.DockedColumn).GroupBy(t => t.DockedRow))
+            foreach (IGrouping<string, UltraToolbar> row in Toolbars.OrderBy(t => t.DockedRow).ThenBy(t => t.DockedColumn).GroupBy(t => t.Key))
             {
                 bool menu = row.SelectMany(t => t.Tools).Any() && row.SelectMany(t => t.Tools).All(t => t is PopupMenuTool);
                 ToolStrip strip = menu ? new MenuStrip() : new ToolStrip();
@@ -604,11 +603,27 @@ namespace Infragistics.Win.UltraWinToolbars
                 {
                     return null;
                 }
-                host = new ToolStripControlHost(control);
+                host = new ControlHost(control);
                 hosts[controlName] = host;
             }
             host.Control.Visible = true;
             return host;
+        }
+
+        /// <summary>Keeps the hosted control at the size the designer gave it.</summary>
+        private class ControlHost : ToolStripControlHost
+        {
+            private readonly Size size;
+
+            public ControlHost(Control control) : base(control)
+            {
+                size = control.Size;
+            }
+
+            public override Size GetPreferredSize(Size constrainingSize)
+            {
+                return size;
+            }
         }
 
         private static void Apply(ToolStripItem item, ToolBase root)
@@ -620,7 +635,7 @@ namespace Infragistics.Win.UltraWinToolbars
             {
                 return;
             }
-            string caption = string.IsNullOrEmpty(props.Caption) ? root.Key : props.Caption;
+            string caption = !string.IsNullOrEmpty(props.Caption) ? props.Caption : root is PopupMenuTool ? string.Empty : root.Key;
             Image image = props.AppearancesSmall.Appearance == null ? null : props.AppearancesSmall.Appearance.Image as Image;
             ToolStripMenuItem menuItem = item as ToolStripMenuItem;
             if (menuItem != null)
