@@ -45,14 +45,6 @@ namespace Ice.Lib.Framework
 
     public class EpiViewChangedArgs : EventArgs
     {
-        public EpiViewChangedArgs(EpiDataView oldView, EpiDataView newView)
-        {
-            this.OldView = oldView;
-            this.CurrentView = newView;
-        }
-
-        public EpiDataView OldView { get; private set; }
-        public EpiDataView CurrentView { get; private set; }
     }
 
     public class EpiNotifyArgs : EventArgs
@@ -62,7 +54,6 @@ namespace Ice.Lib.Framework
             this.Sender = sender;
             this.Row = row;
             this.Column = -1;
-            this.NotifyType = type;
         }
 
         public EpiNotifyArgs(object sender, int row, int column) : this(sender, row, EpiTransaction.NotifyType.Initialize)
@@ -73,7 +64,6 @@ namespace Ice.Lib.Framework
         public object Sender { get; private set; }
         public int Row { get; private set; }
         public int Column { get; private set; }
-        public EpiTransaction.NotifyType NotifyType { get; private set; }
         public bool ChangeGridPropsCurrentRowOnly { get; set; }
         public bool NotifyTree { get; set; }
     }
@@ -138,11 +128,6 @@ namespace Ice.Lib.Framework
             get { return GetType().Name; }
         }
 
-        public IEnumerable<EpiDataView> EpiDataViews
-        {
-            get { return views.Values; }
-        }
-
         /// <summary>
         /// The key of the main view's current row.
         /// </summary>
@@ -196,7 +181,7 @@ namespace Ice.Lib.Framework
             LastView = view;
             try
             {
-                EpiViewChanged?.Invoke(new EpiViewChangedArgs(old, view));
+                EpiViewChanged?.Invoke(new EpiViewChangedArgs());
                 return true;
             }
             catch (UIException)

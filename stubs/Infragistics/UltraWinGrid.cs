@@ -165,10 +165,6 @@ namespace Infragistics.Win.UltraWinGrid
                 {
                     BeforeRowInsert(this, args);
                 }
-                if (!args.Cancel)
-                {
-                    AddRow();
-                }
                 return true;
             }
             if (e.KeyData == Keys.Delete)
@@ -182,11 +178,7 @@ namespace Infragistics.Win.UltraWinGrid
                 {
                     BeforeRowsDeleted(this, args);
                 }
-                if (!args.Cancel && CurrentRow != null && SelectedRows.Count == 0)
-                {
-                    CurrentRow.Selected = true;
-                }
-                return args.Cancel || ProcessDeleteKey(e.KeyData);
+                return args.Cancel || base.ProcessDataGridViewKey(e);
             }
             return base.ProcessDataGridViewKey(e);
         }
@@ -204,19 +196,6 @@ namespace Infragistics.Win.UltraWinGrid
             {
                 // Mono fills the columns only on layout, and a grid bound while hidden had no width then.
                 PerformLayout();
-            }
-        }
-
-        private void AddRow()
-        {
-            IBindingList list = DataSource as IBindingList;
-            if (list != null && list.AllowNew)
-            {
-                list.AddNew();
-            }
-            else if (DataSource == null && ColumnCount > 0)
-            {
-                Rows.Add();
             }
         }
 

@@ -70,11 +70,6 @@ namespace Infragistics.Win.UltraWinStatusBar
             this.owner = owner;
         }
 
-        public UltraStatusPanel this[int index]
-        {
-            get { return Items[index]; }
-        }
-
         /// <summary>The panel with that key, or null.</summary>
         public UltraStatusPanel this[string key]
         {

@@ -379,16 +379,6 @@ namespace Infragistics.Win.UltraWinToolbars
             this.manager = manager;
         }
 
-        public int Count
-        {
-            get { return items.Count; }
-        }
-
-        public UltraToolbar this[int index]
-        {
-            get { return items[index]; }
-        }
-
         /// <summary>The toolbar with that key, or null.</summary>
         public UltraToolbar this[string key]
         {
