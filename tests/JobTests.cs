@@ -24,6 +24,10 @@ namespace Tests
                 Assert.Equal(new[] { "Detail", "List" }, TabTexts(screen.Main.resourceDockPanel));
                 Assert.Equal(new[] { "Detail", "List" }, TabTexts(screen.Main.printerDockPanel));
                 Assert.True(screen.Main.resourceDockPanel.Bottom <= screen.Main.printerDockPanel.Top);
+                Assert.Equal(new[] { "PrinterID", "IsDefaultPrinter", "DisplaySeq", "SysPrinterNetworkPath", "SysPrinterDescription" },
+                    screen.PrinterGrid.Columns.Cast<DataGridViewColumn>().Where(c => c.Visible).OrderBy(c => c.DisplayIndex).Select(c => c.Name));
+                Assert.Equal(new[] { "ResourceID", "Description" },
+                    screen.ResourceGrid.Columns.Cast<DataGridViewColumn>().Where(c => c.Visible).OrderBy(c => c.DisplayIndex).Select(c => c.Name));
                 Assert.Contains(screen.Form.Controls.OfType<ToolStrip>().SelectMany(s => s.Items.Cast<ToolStripItem>()), i => i.Text == "Save");
                 Assert.Equal("Ready", screen.Form.Controls.OfType<Infragistics.Win.UltraWinStatusBar.UltraStatusBar>().Single().Panels["sbpStatus"].Text);
             }
@@ -194,7 +198,7 @@ namespace Tests
         }
 
         [Fact]
-        public void SavesByToolAndOnAChangeOfView()
+        public void SavesByToolOnAChangeOfViewAndOnClosing()
         {
             string data;
             using (var screen = new Screen())
@@ -209,11 +213,17 @@ namespace Tests
                 screen.Tool("NewTool");
                 screen.Type(screen.PrinterDtl.txtPrinter, "PLOT1");
                 screen.Enter(screen.ResourceDtl.txtResource);
+                Assert.Equal("", screen.Printers.dataView[2]["RowMod"]);
+
+                screen.Tool("NewTool");
+                screen.Type(screen.PrinterDtl.txtPrinter, "LASER1");
+                screen.Form.Close();
+                Assert.True(screen.Form.IsDisposed);
             }
             using (var screen = new Screen(data))
             {
                 screen.Retrieve("RES-QA");
-                Assert.Equal("LASER2,ZEBRA1,PLOT1", screen.PrinterIDs);
+                Assert.Equal("LASER2,ZEBRA1,PLOT1,LASER1", screen.PrinterIDs);
             }
         }
 
@@ -251,7 +261,7 @@ namespace Tests
                 screen.Main.ActivateSheet("resourceList");
                 screen.Enter(screen.ResourceGrid);
                 screen.ResourceGrid.ProcessKey(Keys.Delete);
-                Assert.Equal(1, screen.Trans.ResourceView.dataView.Count);
+                Assert.Single(screen.Trans.ResourceView.dataView);
 
                 screen.Tool("ClearTool");
                 screen.Retrieve("RES-PACK");
@@ -303,7 +313,7 @@ namespace Tests
                 screen.Retrieve("RES-PACK");
                 screen.Main.ActivateSheet("resourceList");
                 screen.Tool("ClearTool");
-                Assert.Equal(0, screen.Trans.ResourceView.dataView.Count);
+                Assert.Empty(screen.Trans.ResourceView.dataView);
                 Assert.Equal("", screen.ResourceDtl.txtResource.Text);
                 Assert.Empty(screen.Tree.Nodes);
                 Assert.Equal("resourceDtl", FormFunctions.GetActiveSheetKey(screen.Main.resourceDockPanel));
