@@ -89,6 +89,8 @@ namespace Ice.Lib.Framework
             if (Transaction != null)
                 Transaction.LastView = this;
             NotifyRow(args);
+            if (Transaction != null)
+                Transaction.OnDataChanged();
         }
 
         private void NotifyRow(EpiNotifyArgs args)
@@ -104,8 +106,6 @@ namespace Ice.Lib.Framework
                 child.NotifyRow(new EpiNotifyArgs(args.Sender, row, EpiTransaction.NotifyType.Initialize));
             }
             EpiDataChanged();
-            if (Transaction != null)
-                Transaction.OnViewNotified();
         }
 
         public void EpiDataChanged()

@@ -179,7 +179,7 @@ namespace Ice.Lib.Framework
         public Dictionary<string, EpiDataView[]> ChangeLogGroups { get; private set; }
 
         /// <summary>
-        /// Takes the toolbars manager: its tools run the form's commands, with Refresh and Clear added where the form lacks them.
+        /// Takes the toolbars manager: its tools run the form's commands, with Search, Refresh and Clear added where the form lacks them.
         /// </summary>
         protected void SetupToolbarImages(UltraToolbarsManager manager)
         {
@@ -238,7 +238,6 @@ namespace Ice.Lib.Framework
             {
                 EpiBinder.BindAll(this, trans);
                 trans.NotifyAll();
-                trans.OnDataChanged();
             }
             base.OnLoad(e);
             SetDisplay();

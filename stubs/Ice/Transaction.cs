@@ -109,7 +109,7 @@ namespace Ice.Lib.Framework
         public event EpiViewChanged EpiViewChanged;
 
         /// <summary>
-        /// Raised after a view has notified, so the form can redraw what shows all views (tree, navigation).
+        /// Raised when the data or a view's row changed, so the form can redraw what shows all views (tree, navigation).
         /// </summary>
         internal event Action ViewsNotified;
 
@@ -163,11 +163,6 @@ namespace Ice.Lib.Framework
                 EpiDataView view;
                 return views.TryGetValue(viewName, out view) ? view : null;
             }
-        }
-
-        internal void OnViewNotified()
-        {
-            ViewsNotified?.Invoke();
         }
 
         /// <summary>
@@ -266,7 +261,6 @@ namespace Ice.Lib.Framework
             var args = new EpiNotifyArgs(this, MainDataView.dataView.Count - 1, NotifyType.Initialize);
             args.NotifyTree = true;
             MainDataView.Notify(args);
-            OnDataChanged();
         }
 
         /// <summary>
@@ -289,7 +283,6 @@ namespace Ice.Lib.Framework
                 return false;
             }
             view.Notify(new EpiNotifyArgs(this, Math.Min(row, view.dataView.Count - 1), NotifyType.Initialize));
-            OnDataChanged();
             return true;
         }
 
@@ -326,7 +319,6 @@ namespace Ice.Lib.Framework
                 ExceptionBox.Show(ex);
             }
             MainDataView.Notify(new EpiNotifyArgs(this, FindID(current), NotifyType.Initialize));
-            OnDataChanged();
         }
 
         public void ClearDataSets()
@@ -335,7 +327,6 @@ namespace Ice.Lib.Framework
                 return;
             adapterClearDataSets();
             NotifyAll();
-            OnDataChanged();
         }
 
         /// <summary>
@@ -349,7 +340,7 @@ namespace Ice.Lib.Framework
 
         public void OnDataChanged()
         {
-            OnViewNotified();
+            ViewsNotified?.Invoke();
         }
 
         public virtual bool ValidateKeyField(System.Windows.Forms.Control control)
