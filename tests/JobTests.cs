@@ -294,7 +294,7 @@ namespace Tests
                 var other = new Erp.Adapters.PkgControlResourcePrinterAdapter(screen.Trans);
                 other.BOConnect();
                 other.GetByID("RES-PRESS1");
-                other.GetNewPkgControlResourcePrinter("MfgSys", "RES-PRESS1");
+                other.GetNewPkgControlResourcePrinter("PLANT1", "RES-PRESS1");
                 other.PkgControlResourcePrinterData.PkgControlResourcePrinter.Rows[0]["PrinterID"] = "LASER1";
                 other.Update();
                 Assert.Equal("", screen.PrinterIDs);

@@ -30,7 +30,7 @@ namespace Tests
             EpiMessageBox.Silent = true;
             EpiMessageBox.Shown.Clear();
             SearchForm.Answer = null;
-            var launch = new Launch { Session = new Session { CompanyID = "EPIC06", PlantID = "MfgSys", UserID = "manager" } };
+            var launch = new Launch { Session = new Session { CompanyID = "CO1", PlantID = "PLANT1", UserID = "manager" } };
             Form = (ResourcePrinterForm)launch.Start();
             Trans = (RPTransaction)Form.Transaction;
             Main = Field<MainPanel>("mainPanel");
