@@ -279,9 +279,12 @@ namespace Tests
                 screen.Tool("UndoTool");
                 Assert.Equal("ZEBRA1,LASER1", screen.PrinterIDs);
 
-                screen.Tool("NewTool");
+                screen.Main.ActivateSheet("printerList");
+                screen.Enter(screen.PrinterGrid);
+                screen.PrinterGrid.ProcessKey(Keys.Insert);
                 screen.PrinterGrid.ProcessKey(Keys.Escape);
                 Assert.Equal("ZEBRA1,LASER1", screen.PrinterIDs);
+                Assert.Equal(2, screen.PrinterGrid.Rows.Count);
             }
         }
 

@@ -300,11 +300,19 @@ namespace Ice.Lib.Framework
         {
             grid.DataSource = view.dataView;
             EnterView(grid, view);
-            view.Refresh += () =>
+            Action showRow = () =>
             {
+                if (grid.Visible && grid.Rows.Count != view.dataView.Count)
+                {
+                    // Mono's grid can keep a row the view no longer has (an added row undone).
+                    grid.DataSource = null;
+                    grid.DataSource = view.dataView;
+                }
                 if (view.HasRow && grid.CurrentRow != null && grid.CurrentRow.Index != view.Row && view.Row < grid.Rows.Count)
                     grid.CurrentCell = grid.Rows[view.Row].Cells.Cast<DataGridViewCell>().First(c => c.Visible);
             };
+            view.Refresh += showRow;
+            grid.VisibleChanged += (s, e) => showRow();
             grid.CurrentCellChanged += (s, e) =>
             {
                 if (grid.ContainsFocus && grid.CurrentRow != null && grid.CurrentRow.Index != view.Row && grid.CurrentRow.Index < view.dataView.Count)
