@@ -238,7 +238,15 @@ namespace Tests
                 Assert.False(screen.Form.IsDisposed);
                 Assert.True(screen.Form.Visible);
                 Assert.Contains(EpiMessageBox.Shown, m => m.Contains("printer must be chosen"));
+
+                screen.Type(screen.PrinterDtl.txtPrinter, "LASER2");
+                screen.Enter(screen.ResourceDtl.txtResource);
+                Assert.Single(EpiMessageBox.Shown, m => m.Contains("already assigned"));
+                Assert.True(screen.PrinterDtl.txtPrinter.Focused);
                 screen.Tool("UndoTool");
+                Assert.Equal("LASER2", screen.PrinterIDs);
+                screen.Form.Close();
+                Assert.True(screen.Form.IsDisposed);
             }
         }
 
@@ -255,6 +263,11 @@ namespace Tests
                 screen.Tool("DeleteTool");
                 Assert.Equal("LASER1", screen.PrinterIDs);
 
+                screen.PrinterGrid.CurrentCell = screen.PrinterGrid.Rows[0].Cells["IsDefaultPrinter"];
+                screen.PrinterGrid.CurrentCell.Value = true;
+                screen.PrinterGrid.EndEdit();
+                screen.Tool("SaveTool");
+                Assert.True(screen.ToolEnabled("DeleteTool"));
                 screen.PrinterGrid.ProcessKey(Keys.Delete);
                 Assert.Equal("", screen.PrinterIDs);
 

@@ -225,9 +225,23 @@ namespace Ice.Lib.Framework
             }
         }
 
+        /// <summary>
+        /// Focus in a control of another view changes the view; where that is refused, focus goes back to
+        /// the control last entered in the view still in use, and the mouse is no longer held by this one.
+        /// </summary>
         private static void EnterView(Control control, EpiDataView view)
         {
-            control.Enter += (s, e) => view.Transaction.ChangeView(view);
+            control.Enter += (s, e) =>
+            {
+                if (view.Transaction.ChangeView(view))
+                    view.EnteredControl = control;
+                else if (view.Transaction.LastView?.EnteredControl != null)
+                    control.BeginInvoke((Action)(() =>
+                    {
+                        control.Capture = false;
+                        view.Transaction.LastView.EnteredControl.Focus();
+                    }));
+            };
         }
 
         /// <summary>

@@ -43,6 +43,9 @@ namespace Ice.Lib.Framework
         public EpiTransaction Transaction { get; internal set; }
         public EpiDataView ParentView { get; private set; }
 
+        /// <summary>The control of this view that focus last entered.</summary>
+        internal System.Windows.Forms.Control EnteredControl { get; set; }
+
         public bool HasRow
         {
             get { return Row >= 0 && dataView.Table != null && Row < dataView.Count; }
@@ -88,6 +91,14 @@ namespace Ice.Lib.Framework
         {
             if (Transaction != null)
                 Transaction.LastView = this;
+            Redraw(args);
+        }
+
+        /// <summary>
+        /// Shows the row the arguments name, leaving the view in use as it is.
+        /// </summary>
+        internal void Redraw(EpiNotifyArgs args)
+        {
             NotifyRow(args);
             if (Transaction != null)
                 Transaction.OnDataChanged();

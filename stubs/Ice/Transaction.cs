@@ -166,7 +166,7 @@ namespace Ice.Lib.Framework
         }
 
         /// <summary>
-        /// Focus moved to a control of this view; a UIException from a handler keeps the old view.
+        /// Focus moved to a control of this view; a UIException from a handler keeps the old view and focus in its control.
         /// </summary>
         internal bool ChangeView(EpiDataView view)
         {
@@ -330,12 +330,12 @@ namespace Ice.Lib.Framework
         }
 
         /// <summary>
-        /// Tells every top view (and so their children) to show its current row again.
+        /// Tells every top view (and so their children) to show its current row again; the view in use stays.
         /// </summary>
         public void NotifyAll()
         {
             foreach (EpiDataView view in views.Values.Where(v => v.ParentView == null).ToList())
-                view.Notify(new EpiNotifyArgs(this, view.Row, NotifyType.Initialize));
+                view.Redraw(new EpiNotifyArgs(this, view.Row, NotifyType.Initialize));
         }
 
         public void OnDataChanged()

@@ -183,6 +183,17 @@ namespace Infragistics.Win.UltraWinGrid
             return base.ProcessDataGridViewKey(e);
         }
 
+        protected override void OnMouseDown(MouseEventArgs e)
+        {
+            base.OnMouseDown(e);
+            // Mono only selects a row whose header is clicked; the grid makes it the active row.
+            HitTestInfo hit = HitTest(e.X, e.Y);
+            if (hit.Type == DataGridViewHitTestType.RowHeader && hit.RowIndex >= 0 && hit.RowIndex < Rows.Count)
+            {
+                CurrentCell = Rows[hit.RowIndex].Cells.Cast<DataGridViewCell>().FirstOrDefault(c => c.Visible);
+            }
+        }
+
         protected override void OnDataBindingComplete(DataGridViewBindingCompleteEventArgs e)
         {
             ApplyLayout();
