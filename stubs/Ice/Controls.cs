@@ -323,7 +323,7 @@ namespace Ice.Lib.Framework
                     grid.DataSource = view.dataView;
                 }
                 if (view.HasRow && grid.CurrentRow != null && grid.CurrentRow.Index != view.Row && view.Row < grid.Rows.Count)
-                    grid.CurrentCell = grid.Rows[view.Row].Cells.Cast<DataGridViewCell>().First(c => c.Visible);
+                    grid.ActivateRow(view.Row);
             };
             view.Refresh += showRow;
             grid.VisibleChanged += (s, e) => showRow();

@@ -190,8 +190,16 @@ namespace Infragistics.Win.UltraWinGrid
             HitTestInfo hit = HitTest(e.X, e.Y);
             if (hit.Type == DataGridViewHitTestType.RowHeader && hit.RowIndex >= 0 && hit.RowIndex < Rows.Count)
             {
-                CurrentCell = Rows[hit.RowIndex].Cells.Cast<DataGridViewCell>().FirstOrDefault(c => c.Visible);
+                ActivateRow(hit.RowIndex);
             }
+        }
+
+        /// <summary>
+        /// Makes the row the current one, at its first visible cell.
+        /// </summary>
+        internal void ActivateRow(int index)
+        {
+            CurrentCell = Rows[index].Cells.Cast<DataGridViewCell>().FirstOrDefault(c => c.Visible);
         }
 
         protected override void OnDataBindingComplete(DataGridViewBindingCompleteEventArgs e)
