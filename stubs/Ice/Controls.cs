@@ -234,12 +234,16 @@ namespace Ice.Lib.Framework
             control.Enter += (s, e) =>
             {
                 if (view.Transaction.ChangeView(view))
+                {
                     view.EnteredControl = control;
-                else if (view.Transaction.LastView?.EnteredControl != null)
+                    return;
+                }
+                Control back = view.Transaction.LastView?.EnteredControl;
+                if (back != null)
                     control.BeginInvoke((Action)(() =>
                     {
                         control.Capture = false;
-                        view.Transaction.LastView.EnteredControl.Focus();
+                        back.Focus();
                     }));
             };
         }
