@@ -206,8 +206,9 @@ namespace Erp.UI.App.PkgControlResourcePrinterEntry
                 }
                 catch (Exception ex)
                 {
-                    // Even after a failure, the method still notifies and returns true.
+                    // A failure adds no row: nothing is notified and false is returned.
                     ExceptionBox.Show(ex);
+                    return false;
                 }
 
                 // This assumes the new row is last in the view. With 3 rows, index 2 is notified.
@@ -223,8 +224,8 @@ namespace Erp.UI.App.PkgControlResourcePrinterEntry
         {
             bool retVal = false;
 
-            // This is paired with PopStatus below. It is popped only when the method reaches the
-            // end normally.
+            // This is paired with PopStatus below. It is also popped before an unexpected exception
+            // is rethrown.
             PushStatusText(EpiString.GetString("retrievingData"), true);
             try
             {
@@ -255,6 +256,7 @@ namespace Erp.UI.App.PkgControlResourcePrinterEntry
             catch (Exception ex)
             {
                 Ice.Lib.TraceProvider.TraceCatchException(ex);
+                PopStatus();
                 throw;
             }
 

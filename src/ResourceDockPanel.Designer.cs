@@ -116,12 +116,12 @@ namespace Erp.UI.App.PkgControlResourcePrinterEntry
             // 
             // windowDockingArea1
             // 
-            this.windowDockingArea1.Dock = System.Windows.Forms.DockStyle.Left;
+            this.windowDockingArea1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.windowDockingArea1.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.windowDockingArea1.Location = new System.Drawing.Point(0, 0);
             this.windowDockingArea1.Name = "windowDockingArea1";
             this.windowDockingArea1.Owner = this.baseDockManager;
-            this.windowDockingArea1.Size = new System.Drawing.Size(100, 100);
+            this.windowDockingArea1.Size = new System.Drawing.Size(623, 394);
             this.windowDockingArea1.TabIndex = 18;
             // 
             // dockableWindow1
