@@ -137,10 +137,10 @@ namespace Erp.UI.App.PkgControlResourcePrinterEntry
         {
             // Views are notified after the save so bound controls show the saved data. The save
             // result is returned unchanged.
-            bool parentChkBox = adapter.Update();
+            bool retVal = adapter.Update();
             NotifyAll();
 
-            return parentChkBox;
+            return retVal;
         }
 
         protected override bool adapterGetByID(string id)
@@ -412,9 +412,7 @@ namespace Erp.UI.App.PkgControlResourcePrinterEntry
             //always do this regardness of the transaction state
             e.Row.EndEdit();
 
-            string _colName = e.Column.ColumnName;
-
-            switch (_colName)
+            switch (e.Column.ColumnName)
             {
                 case "PrinterID":
                     {
@@ -450,18 +448,16 @@ namespace Erp.UI.App.PkgControlResourcePrinterEntry
             //always do this regardness of the transaction state
             e.Row.EndEdit();
 
-            string _colName = e.Column.ColumnName;
-
-            switch (_colName)
+            switch (e.Column.ColumnName)
             {
                 case "IsDefaultPrinter": 
                     {
                         using (PushRetrieving())
                         {
                             // This reads the view's current row, not e.Row.
-                            bool recCheck = Convert.ToBoolean(ResourcePrinterView.dataView[ResourcePrinterView.Row]["IsDefaultPrinter"].ToString());
+                            bool isDefault = Convert.ToBoolean(ResourcePrinterView.dataView[ResourcePrinterView.Row]["IsDefaultPrinter"].ToString());
 
-                            if (recCheck == true)
+                            if (isDefault == true)
                             {
                                 // Each resource keeps at most one default printer. Checking one
                                 // row clears every other row with the same ResourceID, with rows
