@@ -10,14 +10,12 @@ namespace Erp.UI.App.PkgControlResourcePrinterEntry
     using Ice.BO;
     using Ice.Adapters;
     using Ice;
-    using Ice.Adapters;
-    using Ice.BO;
 
         public class ResourceListPanel : EpiBasePanel
         {
 
             private Ice.Lib.Framework.EpiUltraGrid grdList;
-            private System.Windows.Forms.BindingSource resourceDataSet;
+            private System.Windows.Forms.BindingSource resourceBindingSource;
             private System.ComponentModel.IContainer components;
 
             /// <summary>
@@ -150,9 +148,9 @@ namespace Erp.UI.App.PkgControlResourcePrinterEntry
                 Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn90 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("WhseOutputWhseDescDescription");
                 Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn91 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("RowMod");
                 this.grdList = new Ice.Lib.Framework.EpiUltraGrid();
-                this.resourceDataSet = new System.Windows.Forms.BindingSource(this.components);
+                this.resourceBindingSource = new System.Windows.Forms.BindingSource(this.components);
                 ((System.ComponentModel.ISupportInitialize)(this.grdList)).BeginInit();
-                ((System.ComponentModel.ISupportInitialize)(this.resourceDataSet)).BeginInit();
+                ((System.ComponentModel.ISupportInitialize)(this.resourceBindingSource)).BeginInit();
                 this.SuspendLayout();
                 // 
                 // grdList
@@ -540,10 +538,10 @@ namespace Erp.UI.App.PkgControlResourcePrinterEntry
                 resources.ApplyResources(this.grdList, "grdList");
                 this.grdList.UpdateMode = Infragistics.Win.UltraWinGrid.UpdateMode.OnUpdate;
                 // 
-                // resourceDataSet
+                // resourceBindingSource
                 // 
-                this.resourceDataSet.DataMember = "Resource";
-                this.resourceDataSet.DataSource = typeof(Erp.BO.ResourceDataSet);
+                this.resourceBindingSource.DataMember = "Resource";
+                this.resourceBindingSource.DataSource = typeof(Erp.BO.ResourceDataSet);
                 // 
                 // ResourceListPanel
                 // 
@@ -554,7 +552,7 @@ namespace Erp.UI.App.PkgControlResourcePrinterEntry
                 this.Size = new System.Drawing.Size(597, 294);
                 this.Controls.SetChildIndex(this.grdList, 0);
                 ((System.ComponentModel.ISupportInitialize)(this.grdList)).EndInit();
-                ((System.ComponentModel.ISupportInitialize)(this.resourceDataSet)).EndInit();
+                ((System.ComponentModel.ISupportInitialize)(this.resourceBindingSource)).EndInit();
                 this.ResumeLayout(false);
                 this.PerformLayout();
 
