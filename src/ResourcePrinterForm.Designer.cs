@@ -358,8 +358,7 @@ namespace Erp.UI.App.PkgControlResourcePrinterEntry
             base.OnLoad(e);
             if( !IsDisposed )
             {
-                ChangeLogHelper helper = null;
-                helper = new ChangeLogHelper(this);
+                ChangeLogHelper helper = new ChangeLogHelper(this);
                 //group 1 contains Resource
                 helper.AddChangeLogViewGroup("Resource", new EpiDataView[] { trans.ResourceView });
                 //group 2 contains ResourcePrinter
